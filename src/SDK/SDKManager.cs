@@ -21,7 +21,7 @@ public class SDKManager : MonoBehaviour
         {
             if (_SDKinstance == null)
             {
-                _SDKinstance = new SDKForAndroid();
+                _SDKinstance = Application.platform == RuntimePlatform.Android ? new SDKForAndroid() : new SDKForPC();
             }
             return _SDKinstance;
         }

@@ -1,0 +1,43 @@
+using UnityEngine;
+
+public class SDKForAndroid : ISDK
+{
+    private static AndroidJavaObject Activity
+    {
+        get
+        {
+            AndroidJavaClass unityPlayer = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
+            return unityPlayer.GetStatic<AndroidJavaObject>("currentActivity");
+        }
+    }
+
+    public void InIt()
+    {
+        Activity.Call("InIt");
+    }
+
+    public void Banner()
+    {
+        Activity.Call("Banner");
+    }
+
+    public void Inter()
+    {
+        Activity.Call("Inter");
+    }
+
+    public void Video()
+    {
+        Activity.Call("Video");
+    }
+
+    public void ExitGame()
+    {
+        Activity.Call("ExitGame");
+    }
+
+    public void Pay()
+    {
+        Activity.Call("Pay");
+    }
+}
