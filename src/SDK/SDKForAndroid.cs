@@ -6,8 +6,7 @@ public class SDKForAndroid : ISDK
     {
         get
         {
-            AndroidJavaClass unityPlayer = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
-            return unityPlayer.GetStatic<AndroidJavaObject>("currentActivity");
+            return new AndroidJavaClass("com.unity3d.player.UnityPlayer").GetStatic<AndroidJavaObject>("currentActivity");
         }
     }
 
